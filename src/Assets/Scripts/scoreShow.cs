@@ -1,0 +1,15 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class scoreShow : MonoBehaviour
+{
+    public virtual void Score(int sco)
+    {
+        b = (int)Mathf.Floor(sco % div / (div / 10));
+    }
+
+    public new virtual void Main()
+    {
+    }
+}
