@@ -4,6 +4,10 @@ using UnityEngine;
 [Serializable]
 public partial class scoreShow : MonoBehaviour
 {
+    public int div;
+
+    public int b;
+
     public virtual void Score(int sco)
     {
         b = (int)Mathf.Floor(sco % div / (div / 10));
