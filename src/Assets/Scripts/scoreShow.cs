@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class scoreShow : MonoBehaviour
+public class scoreShow : MonoBehaviour
 {
     public int div;
 
